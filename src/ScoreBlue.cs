@@ -26,7 +26,7 @@ public class ScoreBlue : MonoBehaviour
     {
         if (collider.gameObject.tag == "ball") // Check the tag of the thing colliding with the boundary, Edit > Project Settings > Tags and Layers
         {
-            score = score += 1;
+            score += 1;
         }
     }
 }
